@@ -349,7 +349,7 @@ namespace ITServer {
     [ComSourceInterfaces("ITServer.__itAgencyPersist\0\0")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
-    public class itAgencyPersistClass : _itAgencyPersist, itAgencyPersist, __itAgencyPersist_Event {
+    public partial class itAgencyPersistClass : _itAgencyPersist, itAgencyPersist, __itAgencyPersist_Event {
         
         /// <summary>
         /// Returns the agency record for lKey as an MSXML document, under the same dispatch id

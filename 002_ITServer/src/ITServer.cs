@@ -95,7 +95,7 @@ namespace ITServer
     /// connection point and one list of sinks, and lock on the provider to serialize changes to
     /// both.
     /// </summary>
-    internal sealed class __itAgencyPersist_EventProvider : __itAgencyPersist_Event, IDisposable
+    internal sealed partial class __itAgencyPersist_EventProvider : __itAgencyPersist_Event, IDisposable
     {
         /// <summary>
         /// Looks up the event interface's connection point on the container and starts an empty

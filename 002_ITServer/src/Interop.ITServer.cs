@@ -31,7 +31,7 @@ namespace ITServer
         /// There is no managed body, so the work happens in the server. A failing HRESULT from it
         /// reaches managed code as an exception, not as a null return.
         /// </summary>
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(int lKey);
         
@@ -39,7 +39,7 @@ namespace ITServer
         /// The record number travels as a 32-bit int, and the audit text is marshaled in as a BSTR.
         /// Nothing is returned, so success is known only because no exception is thrown.
         /// </summary>
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         public virtual extern void Delete(int lContactNo, [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
         /// <summary>
@@ -47,7 +47,7 @@ namespace ITServer
         /// document object in the same variable. Code that holds the old reference elsewhere should
         /// re-read oDoc after the call.
         /// </summary>
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -69,7 +69,7 @@ namespace ITServer
         /// within one class's dispatch interface, so the same number in another class names a
         /// different method.
         /// </summary>
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(int lKey);
         
@@ -77,7 +77,7 @@ namespace ITServer
         /// Takes the same key type as Fetch but returns a separate document, so a caller that wants
         /// both must make two server calls.
         /// </summary>
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchRelatedCitations(int lKey);
         
@@ -85,14 +85,14 @@ namespace ITServer
         /// The DispId must equal the one the server's type library gives Delete, because late-bound
         /// callers find the member by that number, not by its name.
         /// </summary>
-        [DispId(1610809354)]
+        [DispId(1610743818)]
         public virtual extern void Delete(int lIncidentNo, [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
         /// <summary>
         /// Because oDoc is a ref parameter, the argument must be a variable whose declared type is
         /// exactly IXMLDOMDocument3, not a property or an expression.
         /// </summary>
-        [DispId(1610809355)]
+        [DispId(1610743819)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -109,14 +109,14 @@ namespace ITServer
     [ComSourceInterfaces("ITServer.__itK9Persist\0\0")]
     public class itK9PersistClass : _itK9Persist, itK9Persist, __itK9Persist_Event {
         
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(int lKey);
         
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         public virtual extern void Delete(int lK9No, [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -137,7 +137,7 @@ namespace ITServer
         /// bViewSecureIncd is a managed bool, which the runtime marshals by default as a
         /// VARIANT_BOOL on COM methods, so true crosses as -1 and false as 0.
         /// </summary>
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(
                         int lKey, 
@@ -147,18 +147,18 @@ namespace ITServer
         /// Takes the same key and flag as Fetch but is a separate call with its own DispId that
         /// returns its own document.
         /// </summary>
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchHistory(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Delete(
                         int lBusinessNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -167,7 +167,7 @@ namespace ITServer
         /// The bool result comes back from a VARIANT_BOOL. nSeqNo is a 16-bit short, so values
         /// above 32767 cannot be passed, and sTable goes in as a BSTR.
         /// </summary>
-        [DispId(1610809349)]
+        [DispId(1610743813)]
         public virtual extern bool OkToRemoveAddrSeq(
                         int lBusnNo, 
                         short nSeqNo, 
@@ -179,7 +179,7 @@ namespace ITServer
         /// tell the two numbers apart only by their position, so swapping the arguments swaps their
         /// roles.
         /// </summary>
-        [DispId(1610809350)]
+        [DispId(1610743814)]
         public virtual extern void Merge(int lTargetNo, int lOtherNo);
     }
     
@@ -194,24 +194,24 @@ namespace ITServer
         /// Has the same Fetch and FetchHistory contract as the business class: a 32-bit key plus
         /// the VARIANT_BOOL secure-view flag.
         /// </summary>
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchHistory(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Delete(
                         int lLocIdNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -220,7 +220,7 @@ namespace ITServer
         /// sName goes in as a BSTR and nTypeNo as a 16-bit short. The int result is produced
         /// entirely by the server.
         /// </summary>
-        [DispId(1610809351)]
+        [DispId(1610743815)]
         public virtual extern int AddStreetName(
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sName, 
                         short nTypeNo);
@@ -229,11 +229,11 @@ namespace ITServer
         /// Takes no key and no secure-view flag, so its result depends only on the state of the
         /// server.
         /// </summary>
-        [DispId(1610809352)]
+        [DispId(1610743816)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchUniqueStreets();
         
-        [DispId(1610809353)]
+        [DispId(1610743817)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchUniqueDescriptions();
     }
@@ -249,24 +249,24 @@ namespace ITServer
     [ComSourceInterfaces("ITServer.__itMIPersonPersist\0\0")]
     public class itMIPersonPersistClass : _itMIPersonPersist, itMIPersonPersist, __itMIPersonPersist_Event {
         
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchHistory(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Delete(
                         int lPersonNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -275,14 +275,14 @@ namespace ITServer
         /// Has the same shape as OkToRemoveAddrSeq, with a 32-bit record number, a short sequence
         /// number, a BSTR table name and an int key, and each check is its own server call.
         /// </summary>
-        [DispId(1610809350)]
+        [DispId(1610743814)]
         public virtual extern bool OkToRemoveNameSeq(
                         int lPersonNo, 
                         short nSeqNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sTable, 
                         int lKey);
         
-        [DispId(1610809351)]
+        [DispId(1610743815)]
         public virtual extern bool OkToRemoveAddrSeq(
                         int lPersonNo, 
                         short nSeqNo, 
@@ -293,7 +293,7 @@ namespace ITServer
         /// bIsAdult crosses as a VARIANT_BOOL, like the secure-view flags. The two record numbers
         /// are told apart only by their position.
         /// </summary>
-        [DispId(1610809353)]
+        [DispId(1610743817)]
         public virtual extern void Merge(
                         int lTargetNo, 
                         int lOtherNo, 
@@ -310,19 +310,19 @@ namespace ITServer
     [ComSourceInterfaces("ITServer.__itMIPropertyPersist\0\0")]
     public class itMIPropertyPersistClass : _itMIPropertyPersist, itMIPropertyPersist, __itMIPropertyPersist_Event {
         
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchHistory(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Delete(
                         int lPropertyNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -331,7 +331,7 @@ namespace ITServer
         /// The ref document follows the same rules as the other Save methods and must be re-read
         /// after the call.
         /// </summary>
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -344,24 +344,24 @@ namespace ITServer
     [ComSourceInterfaces("ITServer.__itMIVehiclePersist\0\0")]
     public class itMIVehiclePersistClass : _itMIVehiclePersist, itMIVehiclePersist, __itMIVehiclePersist_Event {
         
-        [DispId(1610809344)]
+        [DispId(1610743808)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 Fetch(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809345)]
+        [DispId(1610743809)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchHistory(
                         int lKey, 
                         bool bViewSecureIncd);
         
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         public virtual extern void Delete(
                         int lVehicleNo, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
         
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         public virtual extern void Save(
                         [In()] [Out()] [MarshalAs(UnmanagedType.Interface)] ref IXMLDOMDocument3 oDoc, 
                         [MarshalAs(UnmanagedType.BStr)] [In()] string sAuditDesc);
@@ -380,11 +380,11 @@ namespace ITServer
         /// <summary>
         /// nTableNo is a 16-bit short, so table numbers are limited to the short range.
         /// </summary>
-        [DispId(1610809346)]
+        [DispId(1610743810)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchTable(short nTableNo);
         
-        [DispId(1610809347)]
+        [DispId(1610743811)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchLoadedTables();
         
@@ -392,25 +392,25 @@ namespace ITServer
         /// Takes no arguments and returns nothing, so the caller receives no report of what was
         /// cleared.
         /// </summary>
-        [DispId(1610809349)]
+        [DispId(1610743813)]
         public virtual extern void InvalidateEmployeeCache();
         
         /// <summary>
         /// Clears by a section name passed as a BSTR, while InvalidateEmployeeCache takes no name
         /// at all.
         /// </summary>
-        [DispId(1610809350)]
+        [DispId(1610743814)]
         public virtual extern void InvalidateCacheSection([MarshalAs(UnmanagedType.BStr)] [In()] string sSectionName);
         
-        [DispId(1610809351)]
+        [DispId(1610743815)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchPersonnel();
         
-        [DispId(1610809352)]
+        [DispId(1610743816)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchK9s();
         
-        [DispId(1610809353)]
+        [DispId(1610743817)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchOffenses();
         
@@ -418,19 +418,19 @@ namespace ITServer
         /// This is the only member here that returns a string: the server's BSTR is marshaled into
         /// a managed string, while the other lookups return documents.
         /// </summary>
-        [DispId(1610809354)]
+        [DispId(1610743818)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string FetchOffenseText(short nNo);
         
-        [DispId(1610809355)]
+        [DispId(1610743819)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchTicketViolations();
         
-        [DispId(1610809356)]
+        [DispId(1610743820)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchAgencies();
         
-        [DispId(1610809357)]
+        [DispId(1610743821)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchStorageLocations();
         
@@ -438,41 +438,41 @@ namespace ITServer
         /// Narrows the report definitions by a module name passed as a BSTR, while
         /// FetchAllReportDefs takes no argument.
         /// </summary>
-        [DispId(1610809358)]
+        [DispId(1610743822)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchReportDefs([MarshalAs(UnmanagedType.BStr)] [In()] string sModule);
         
-        [DispId(1610809359)]
+        [DispId(1610743823)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchAllReportDefs();
         
-        [DispId(1610809360)]
+        [DispId(1610743824)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchAttachmentFolders();
         
-        [DispId(1610809361)]
+        [DispId(1610743825)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchStreetNames();
         
         /// <summary>
         /// Returns nothing, so any effect it has can only be seen through later fetches.
         /// </summary>
-        [DispId(1610809362)]
+        [DispId(1610743826)]
         public virtual extern void Refresh();
         
         /// <summary>
         /// Returns a document interface like the fetches, but takes no table number or module name
         /// to choose what it builds.
         /// </summary>
-        [DispId(1610809363)]
+        [DispId(1610743827)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 CreateMasterCacheDocument();
         
-        [DispId(1610809364)]
+        [DispId(1610743828)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchUserGroups();
         
-        [DispId(1610809365)]
+        [DispId(1610743829)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern IXMLDOMDocument3 FetchModules();
     }

@@ -1,0 +1,36 @@
+/*
+ * Declares the COM interface that the column classes share (itUserGroupNoClass, itZipCodeClass,
+ * itCurrencyClass, itDateClass, itDateDOBClass, itDateOnlyClass, itDoubleClass, itEmployeeNoClass,
+ * itAgencyNoClass, itBinaryDataClass, itBooleanClass, itHeightClass, itIntegerClass,
+ * itK9HandlerNoClass, itK9NoClass, itLongClass, itNonNullByteClass). Each member here is the one
+ * extern member of the same name in each class, so a call through this interface reaches that same
+ * member of whichever class the object is.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace ITBase;
+
+[ComImport]
+[Guid("3FF15966-6876-4A42-A0B0-AC1E1FBDEE80")]
+[TypeLibType(4304)]
+public interface _itColumn
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void SetChangeListener([In][MarshalAs(UnmanagedType.Interface)] _itColumnChangeListener changeListener);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void Freeze();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void UnFreeze();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void Initialize([In][MarshalAs(UnmanagedType.BStr)] string sName, [In][Out][Optional] ref bool bIsPrimaryKey, [In][Out][Optional] ref bool bRequired, [In][Out][Optional] ref short nTableNo, [In][Out][Optional] ref short nMaxLength, [In][Out][Optional][MarshalAs(UnmanagedType.BStr)] ref string sGlobalDefaultAttr, [In][Out][Optional][MarshalAs(UnmanagedType.BStr)] ref string sDisplayFormat, [In][Out][Optional][MarshalAs(UnmanagedType.BStr)] ref string sDescription);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void Enable();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    void Disable();
+}

@@ -1,0 +1,9 @@
+/*
+ * Numbers of the tables whose lists itUIListCacheClass keeps. They cross to COM as plain integers;
+ * the first commit names none of them, so callers pass the number they need cast to this type.
+ */
+namespace ITBase;
+
+public enum itTableNumbers
+{
+}
