@@ -1,7 +1,7 @@
 /*
  * Declares the COM interface that every column's SetChangeListener takes. A caller implements it
- * and hands it in; the column calls back through it. The first commit names none of its members,
- * so none are declared.
+ * and hands it in; the column calls back through it. No member of this library calls one of its
+ * members, so none are declared.
  */
 using System.Runtime.InteropServices;
 

@@ -1,6 +1,6 @@
 /*
  * Numbers of the tables whose lists itUIListCacheClass keeps. They cross to COM as plain integers;
- * the first commit names none of them, so callers pass the number they need cast to this type.
+ * this library names none of them, so callers pass the number they need cast to this type.
  */
 namespace ITBase;
 

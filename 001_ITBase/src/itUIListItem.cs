@@ -1,6 +1,6 @@
 /*
- * Declares the COM interface of one entry of a UI list, as itUIListClass.Item returns it. The first
- * commit calls none of its members, so none are declared.
+ * Declares the COM interface of one entry of a UI list, as itUIListClass.Item returns it. No member
+ * of this library calls one of its members, so none are declared.
  */
 using System.Runtime.InteropServices;
 

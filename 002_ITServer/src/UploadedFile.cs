@@ -1,6 +1,6 @@
 /*
  * Declares the COM interface of a file that has been uploaded, as IUploadHandler.HandleUpload
- * receives it. The first commit calls none of its members, so none are declared.
+ * receives it. No member of this library calls one of its members, so none are declared.
  */
 namespace ITServer
 {

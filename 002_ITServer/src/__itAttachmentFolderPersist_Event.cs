@@ -1,6 +1,7 @@
 /*
- * Event interface of itAttachmentFolderPersistClass, whose source interface __itAttachmentFolderPersist the COM class raises. The first
- * commit names no events for it, so it declares none.
+ * Event interface of itAttachmentFolderPersistClass, whose source interface
+ * __itAttachmentFolderPersist the COM class raises. The COM class raises no events that this
+ * library handles, so the interface declares none.
  */
 namespace ITServer
 {

@@ -1,6 +1,6 @@
 /*
- * Event interface of itK9PersistClass, whose source interface __itK9Persist the COM class raises. The first
- * commit names no events for it, so it declares none.
+ * Event interface of itK9PersistClass, whose source interface __itK9Persist the COM class raises.
+ * The COM class raises no events that this library handles, so the interface declares none.
  */
 namespace ITServer
 {
