@@ -1,6 +1,6 @@
 /*
  * Rest of __itAgencyPersist_EventProvider: the events of __itAgencyPersist_Event, each carried out
- * by the provider's add_ and remove_ methods, and the Finalize that Dispose calls.
+ * by the provider's add_ and remove_ methods, and the Cleanup that Dispose calls.
  */
 using System.Runtime.InteropServices;
 namespace ITServer
@@ -35,9 +35,7 @@ namespace ITServer
         /// Unadvises every sink still listed, by its cookie, then releases the connection point and
         /// clears both fields, as the remove methods do for the last sink.
         /// </summary>
-#pragma warning disable CS0465
-        public void Finalize()
-#pragma warning restore CS0465
+        private void Cleanup()
         {
             lock (this)
             {
