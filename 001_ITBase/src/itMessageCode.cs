@@ -123,8 +123,8 @@ namespace ITBase {
         
         itFirstMessage = -1550908440,
         
-        itLastMessage = -1550907422,
+        itLastMessage = -1550899432,
         
-        itUnknownMessage = -1550907421,
+        itUnknownMessage = -1550899431,
     }
 }
