@@ -12,16 +12,16 @@
 namespace ITBase
 {
     /// <summary>
-    /// Lookup-list cache keyed by itTableNumbers. TypeLibType flag 2 marks the COM class as
+    /// Lookup-list cache keyed by itTableNumbers. TypeLibType flag FCanCreate marks the COM class as
     /// creatable, so new itUIListCacheClass() creates the COM object registered under this GUID.
-    /// ClassInterface 0 means no class interface is exposed, and callers work through the
+    /// ClassInterfaceType.None means no class interface is exposed, and callers work through the
     /// implemented interfaces. Call Marshal.ReleaseComObject if the COM object must be released at
     /// a known point; otherwise it lives until the wrapper is finalized.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("2936C5F0-5117-41AD-A58F-46EE90FD0F3D")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUIListCacheClass : global::ITBase._itUIListCache, global::ITBase.itUIListCache
     {
         /// <summary>
@@ -65,13 +65,13 @@ namespace ITBase
     }
     
     /// <summary>
-    /// Single lookup list, as returned by itUIListCacheClass.GetList and by Clone; TypeLibType flag
-    /// 2 also lets it be created directly with new.
+    /// Single lookup list, as returned by itUIListCacheClass.GetList and by Clone; the TypeLibType
+    /// flag FCanCreate also lets it be created directly with new.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("C439BE30-B341-432F-B4A5-95416E1ACC96")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUIListClass : global::ITBase._itUIList, global::ITBase.itUIList
     {
         /// <summary>
@@ -118,7 +118,7 @@ namespace ITBase
     [global::System.Runtime.InteropServices.GuidAttribute("D9B619F7-D93D-47E4-A150-7C2A8D0FF3DC")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ITBase.__itUserDefaultsBO\0\0")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserDefaultsBOClass : global::ITBase._itUserDefaultsBO, global::ITBase.itUserDefaultsBO, global::ITBase.__itUserDefaultsBO_Event, global::ITBase._itBusinessObject
     {
         /// <summary>
@@ -199,10 +199,10 @@ namespace ITBase
     /// ColumnCount, FillColumns, FillXMLElement and SaveCompleted. itUserGroupClass and
     /// itUserTaskClass have the same four methods with the same marshalling.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("28425D5C-2A9E-4B2E-A30C-2F07F8DBCA28")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserDefaultsClass : global::ITBase._itUserDefaults, global::ITBase.itUserDefaults, global::ITBase._itTableObject
     {
         /// <summary>
@@ -238,10 +238,10 @@ namespace ITBase
     /// User group table object; its members are the same as those of itUserDefaultsClass and
     /// marshal the same way.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("71B09276-51A0-43AF-BBD5-069F743FD8DF")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserGroupClass : global::ITBase._itUserGroup, global::ITBase.itUserGroup, global::ITBase._itTableObject
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -269,10 +269,10 @@ namespace ITBase
     /// Column for a group number. SetChangeListener, Freeze, UnFreeze, Initialize, Enable and
     /// Disable match those of itZipCodeClass one for one.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("9D890EAD-5585-4FE8-92B7-56B907DBD293")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserGroupNoClass : global::ITBase._itUserGroupNo, global::ITBase.itUserGroupNo, global::ITBase._itColumn
     {
         /// <summary>
@@ -316,10 +316,10 @@ namespace ITBase
     /// Cache of user groups that returns an MSXML document rather than itUIList objects, unlike
     /// itUIListCacheClass.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("B58AABB6-9A02-44A7-89D8-E6560DDBA273")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserGroupsCacheClass : global::ITBase._itUserGroupsCache, global::ITBase.itUserGroupsCache
     {
         /// <summary>
@@ -370,11 +370,11 @@ namespace ITBase
     /// members as itUserDefaultsBOClass, without the preference methods. Its event interface
     /// __itUserTaskBO is named in ComSourceInterfaces in the same \0-separated form.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("1DCC77C1-B9C0-422A-BB59-E39468B80666")]
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("ITBase.__itUserTaskBO\0\0")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserTaskBOClass : global::ITBase._itUserTaskBO, global::ITBase.itUserTaskBO, global::ITBase.__itUserTaskBO_Event, global::ITBase._itBusinessObject
     {
         /// <summary>
@@ -417,10 +417,10 @@ namespace ITBase
     /// User task table object with the same four table-object members and marshalling as
     /// itUserDefaultsClass.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("77427840-2568-4EBB-BCCD-E19A6CB1B49A")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itUserTaskClass : global::ITBase._itUserTask, global::ITBase.itUserTask, global::ITBase._itTableObject
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -446,10 +446,10 @@ namespace ITBase
     /// <summary>
     /// Vendor cache whose only member, GetList, returns the list as an MSXML document.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("F6D705F3-694F-4E95-8802-14C758B9A91E")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itVendorsCacheClass : global::ITBase._itVendorsCache, global::ITBase.itVendorsCache
     {
         /// <summary>
@@ -465,10 +465,10 @@ namespace ITBase
     /// <summary>
     /// Postcode column with the same six column members and marshalling as itUserGroupNoClass.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.GuidAttribute("729AB34A-7A8A-4C57-B796-292A71B377F7")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itZipCodeClass : global::ITBase._itZipCode, global::ITBase.itZipCode, global::ITBase._itColumn
     {
         /// <summary>

@@ -13,14 +13,14 @@ namespace ITBase {
     
     
     /// <summary>
-    /// Currency column. The Guid is the CLSID that `new` hands to COM, and TypeLibType 2 is the
-    /// FCanCreate flag that marks the class creatable. ClassInterfaceType.None means no class
+    /// Currency column. The Guid is the CLSID that `new` hands to COM, and the TypeLibType
+    /// flag FCanCreate marks the class creatable. ClassInterfaceType.None means no class
     /// interface is generated, so these members are reached through the listed interfaces or the
     /// extern methods below. A wrong Guid fails only at run time, never at compile time.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("88D521F3-FEB0-43D4-81DE-CE7DF2422252")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itCurrencyClass : _itCurrency, itCurrency, _itColumn {
         /// <summary>
@@ -110,7 +110,7 @@ namespace ITBase {
     /// writes them into one, and is told the key when a save completes.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("B8288BD0-E1A2-456B-8C87-3A85BD8C2AED")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itCustomFieldClass : _itCustomField, itCustomField, _itTableObject {
@@ -152,7 +152,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5EC476C4-25E1-4299-9A4C-91AFA795A5EB")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itCustomValueClass : _itCustomValue, itCustomValue, _itTableObject {
         /// <summary>
@@ -191,7 +191,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6785FFFB-979A-4BAA-B9E9-2D7E6796724F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itDateClass : _itDate, itDate, _itColumn, _itMoment {
         /// <summary>
@@ -244,7 +244,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("F8C385CE-2F3E-43CD-8B12-78BDB5D3509B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itDateDOBClass : _itDateDOB, itDateDOB, _itColumn, _itMoment {
         /// <summary>
@@ -291,7 +291,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("63C571D3-BEF8-4151-A649-DB214F904ACF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itDateOnlyClass : _itDateOnly, itDateOnly, _itColumn, _itMoment {
         /// <summary>
@@ -362,7 +362,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("76BB0943-2D4F-44B3-A674-65C5D69EF535")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itDefaultValuesClass : _itDefaultValues, itDefaultValues, _itTableObject {
         /// <summary>
@@ -398,7 +398,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("23B0F0A2-417E-4F3F-9338-A8B65BF18631")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itDoubleClass : _itDouble, itDouble, _itColumn {
         /// <summary>
@@ -445,7 +445,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("141A3561-86D8-4046-9C2B-8F9D5D06BADC")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itEmployeeNoClass : _itEmployeeNo, itEmployeeNo, _itColumn {
         /// <summary>
@@ -495,7 +495,7 @@ namespace ITBase {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("37549A3A-4BA9-422A-B53F-D0BCACDE6060")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class itEmployeesCacheClass : _itEmployeesCache, itEmployeesCache {
         /// <summary>

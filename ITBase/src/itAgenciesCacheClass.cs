@@ -12,12 +12,12 @@ using MSXML2;
 namespace ITBase;
 
 /// <summary>
-/// TypeLibType(2) marks the class as creatable. This Guid is the CLSID that new uses to activate
+/// TypeLibType(TypeLibTypeFlags.FCanCreate) marks the class as creatable. This Guid is the CLSID that new uses to activate
 /// the component.
 /// </summary>
 [Guid("5E4DD4E7-2E5F-4680-9C73-0D2BDD73FEA5")]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 public class itAgenciesCacheClass : _itAgenciesCache, itAgenciesCache
 {

@@ -12,7 +12,7 @@ namespace ITBase;
 
 [Guid("E8E2F5E1-11F5-4A0D-B766-840BAB8378FD")]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 [ComSourceInterfaces("ITBase.__itAgencyBO\0\0")]
 public class itAgencyBOClass : _itAgencyBO, itAgencyBO, __itAgencyBO_Event, _itBusinessObject

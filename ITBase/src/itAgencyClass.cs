@@ -10,7 +10,7 @@ namespace ITBase;
 
 [Guid("0C63B83B-850B-449C-A288-78848BFEAEA1")]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 public class itAgencyClass : _itAgency, itAgency, _itTableObject
 {

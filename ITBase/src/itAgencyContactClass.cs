@@ -10,7 +10,7 @@ namespace ITBase;
 
 [Guid("AC055288-FE1A-4DAB-925F-52BCD4F1866D")]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 public class itAgencyContactClass : _itAgencyContact, itAgencyContact, _itTableObject
 {

@@ -10,7 +10,7 @@ namespace ITBase;
 
 [Guid("A26E10B5-C668-496D-BA86-5E4195D1FD67")]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 public class itAgencyNoClass : _itAgencyNo, itAgencyNo, _itColumn
 {

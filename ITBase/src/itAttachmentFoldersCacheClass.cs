@@ -11,7 +11,7 @@ namespace ITBase;
 [Guid("B4350136-B16E-4A1E-929A-F797337F31C7")]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class itAttachmentFoldersCacheClass : _itAttachmentFoldersCache, itAttachmentFoldersCache
 {
     [DispId(1610809344)]

@@ -11,7 +11,7 @@ namespace ITBase;
 [Guid("5281B637-1B11-42A7-A4C8-40EE3ABBDA7B")]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class itBinaryDataClass : _itBinaryData, itBinaryData, _itColumn
 {
     /// <summary>

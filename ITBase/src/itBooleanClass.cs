@@ -9,7 +9,7 @@ using System.Runtime.InteropServices;
 namespace ITBase;
 
 [Guid("C5842E8D-561B-453B-85D8-F7EC5B9EC8AB")]
-[TypeLibType(2)]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 [ClassInterface(ClassInterfaceType.None)]
 [ComImport]
 public class itBooleanClass : _itBoolean, itBoolean, _itColumn

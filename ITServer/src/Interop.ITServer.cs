@@ -14,15 +14,15 @@ namespace ITServer
     
     
     /// <summary>
-    /// ClassInterface 0 is ClassInterfaceType.None, so the runtime generates no class interface and
-    /// members are reached only through the implemented interfaces. TypeLibType 2 is the flag that
+    /// ClassInterfaceType.None means the runtime generates no class interface and
+    /// members are reached only through the implemented interfaces. The TypeLibType flag FCanCreate
     /// marks the class as creatable, which is what allows construction with new. The
     /// ComSourceInterfaces string is a null-separated list of event interface names that ends in a
     /// double terminator.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("BF12F9DF-11C0-4BA5-BCA6-3020FE9716B0")]
     [ComSourceInterfaces("ITServer.__itFieldContactPersist\0\0")]
     public class itFieldContactPersistClass : _itFieldContactPersist, itFieldContactPersist, __itFieldContactPersist_Event {
@@ -58,8 +58,8 @@ namespace ITServer
     /// __itIncidentPersist interface named in ComSourceInterfaces.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("483A3BB7-583E-492F-8ABA-FA19891DCAE2")]
     [ComSourceInterfaces("ITServer.__itIncidentPersist\0\0")]
     public class itIncidentPersistClass : _itIncidentPersist, itIncidentPersist, __itIncidentPersist_Event {
@@ -103,8 +103,8 @@ namespace ITServer
     /// DispIds and signatures, and differs only in its Guid and its event interface.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("4FBEEAB2-AE8C-4E6C-B383-538A91625287")]
     [ComSourceInterfaces("ITServer.__itK9Persist\0\0")]
     public class itK9PersistClass : _itK9Persist, itK9Persist, __itK9Persist_Event {
@@ -127,8 +127,8 @@ namespace ITServer
     /// address-sequence check and a merge to the basic trio.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("D272B02B-7E99-4486-86FB-42092F9F83A9")]
     [ComSourceInterfaces("ITServer.__itMIBusinessPersist\0\0")]
     public class itMIBusinessPersistClass : _itMIBusinessPersist, itMIBusinessPersist, __itMIBusinessPersist_Event {
@@ -184,8 +184,8 @@ namespace ITServer
     }
     
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("6CEFC4B9-9AB8-4C64-9C11-43B0CA355776")]
     [ComSourceInterfaces("ITServer.__itMILocationPersist\0\0")]
     public class itMILocationPersistClass : _itMILocationPersist, itMILocationPersist, __itMILocationPersist_Event {
@@ -243,8 +243,8 @@ namespace ITServer
     /// plus a merge that takes a third argument.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("2044E727-8807-4719-AF27-51DB1B4314A0")]
     [ComSourceInterfaces("ITServer.__itMIPersonPersist\0\0")]
     public class itMIPersonPersistClass : _itMIPersonPersist, itMIPersonPersist, __itMIPersonPersist_Event {
@@ -304,8 +304,8 @@ namespace ITServer
     /// Has the same five-member shape as the vehicle class: two flagged fetches, Delete and Save.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("4446E910-9E5A-4C85-A4F2-2CC14AB92354")]
     [ComSourceInterfaces("ITServer.__itMIPropertyPersist\0\0")]
     public class itMIPropertyPersistClass : _itMIPropertyPersist, itMIPropertyPersist, __itMIPropertyPersist_Event {
@@ -338,8 +338,8 @@ namespace ITServer
     }
     
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("F14A9FFD-B03E-4719-BFA6-A5B329FAEDAD")]
     [ComSourceInterfaces("ITServer.__itMIVehiclePersist\0\0")]
     public class itMIVehiclePersistClass : _itMIVehiclePersist, itMIVehiclePersist, __itMIVehiclePersist_Event {
@@ -372,8 +372,8 @@ namespace ITServer
     /// events that managed code can subscribe to.
     /// </summary>
     [ComImport()]
-    [ClassInterface(((short)0))]
-    [TypeLibType(((short)2))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("3AB2D419-111F-424E-A633-D7175A4CF74D")]
     public class itMasterListPersistClass : _itMasterListPersist, itMasterListPersist {
         

@@ -6,7 +6,7 @@ namespace ITServer
 {
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("047BCE25-FB9F-422A-9AE1-75CFC12CD658"), TypeLibType((short) 4304)]
+    [ComImport, Guid("047BCE25-FB9F-422A-9AE1-75CFC12CD658"), TypeLibType(4304)]
     public interface UploadedFile
     {
     }

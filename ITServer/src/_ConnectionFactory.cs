@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4AC2F574-14E4-4367-A20E-60FDFC34E765"), TypeLibType((short) 4304)]
+    [ComImport, Guid("4AC2F574-14E4-4367-A20E-60FDFC34E765"), TypeLibType(4304)]
     public interface _ConnectionFactory
     {
         [return: MarshalAs(UnmanagedType.Interface)]

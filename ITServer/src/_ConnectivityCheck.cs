@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7C42E9E4-CB7D-4C35-A3AA-06CE8BAA8A67"), TypeLibType((short) 4304)]
+    [ComImport, Guid("7C42E9E4-CB7D-4C35-A3AA-06CE8BAA8A67"), TypeLibType(4304)]
     public interface _ConnectivityCheck
     {
         [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

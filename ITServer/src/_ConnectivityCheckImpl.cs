@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("68368D3B-24C6-4B5A-A451-764C10CF204C"), TypeLibType((short) 4304)]
+    [ComImport, Guid("68368D3B-24C6-4B5A-A451-764C10CF204C"), TypeLibType(4304)]
     public interface _ConnectivityCheckImpl
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("DEA41499-1C1A-4FE6-8932-E39507C70AF0"), TypeLibType((short) 4304)]
+    [ComImport, Guid("DEA41499-1C1A-4FE6-8932-E39507C70AF0"), TypeLibType(4304)]
     public interface _FileDownloader
     {
         [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("D3BD34C7-B1DA-49CB-82E1-5062CE5AC21D"), TypeLibType((short) 4304)]
+    [ComImport, Guid("D3BD34C7-B1DA-49CB-82E1-5062CE5AC21D"), TypeLibType(4304)]
     public interface _FileUploader
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -9,7 +9,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("4AB74A00-A33A-497B-BA8F-438B8C3135B5"), TypeLibType((short) 4304)]
+    [ComImport, Guid("4AB74A00-A33A-497B-BA8F-438B8C3135B5"), TypeLibType(4304)]
     public interface _GraphicsImpl
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E0A775E1-269C-44D7-997C-720E79D868EF"), TypeLibType((short) 4304)]
+    [ComImport, Guid("E0A775E1-269C-44D7-997C-720E79D868EF"), TypeLibType(4304)]
     public interface _IConnectionProgressHandler
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("038433D2-E38B-419D-9583-D54C7C82C8C6"), TypeLibType((short) 4304)]
+    [ComImport, Guid("038433D2-E38B-419D-9583-D54C7C82C8C6"), TypeLibType(4304)]
     public interface _IUploadHandler
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -9,7 +9,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("529997B6-E8DE-47EF-B12D-81D3AC08746B"), TypeLibType((short) 4304)]
+    [ComImport, Guid("529997B6-E8DE-47EF-B12D-81D3AC08746B"), TypeLibType(4304)]
     public interface _Licensing
     {
         [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

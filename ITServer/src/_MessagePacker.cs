@@ -9,7 +9,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("8B07791B-A8AC-43D7-989B-979A4AE90267"), TypeLibType((short) 4304)]
+    [ComImport, Guid("8B07791B-A8AC-43D7-989B-979A4AE90267"), TypeLibType(4304)]
     public interface _MessagePacker
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

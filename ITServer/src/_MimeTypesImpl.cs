@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("0212FC94-2232-4E56-B993-717FCAAAF441"), TypeLibType((short) 4304)]
+    [ComImport, Guid("0212FC94-2232-4E56-B993-717FCAAAF441"), TypeLibType(4304)]
     public interface _MimeTypesImpl
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("FABC9534-1AD7-4CB7-86D6-67CBE95CB1D6"), TypeLibType((short) 4304)]
+    [ComImport, Guid("FABC9534-1AD7-4CB7-86D6-67CBE95CB1D6"), TypeLibType(4304)]
     public interface _itAccidentPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

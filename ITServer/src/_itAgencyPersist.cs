@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("492DF916-6636-4B05-9159-587C566C87AD"), TypeLibType((short) 4304)]
+    [ComImport, Guid("492DF916-6636-4B05-9159-587C566C87AD"), TypeLibType(4304)]
     public interface _itAgencyPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("C82A1BC9-936F-4D1F-AC2A-7EF66D76E6BF"), TypeLibType((short) 4304)]
+    [ComImport, Guid("C82A1BC9-936F-4D1F-AC2A-7EF66D76E6BF"), TypeLibType(4304)]
     public interface _itAssetPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

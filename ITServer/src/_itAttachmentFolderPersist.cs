@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F5588929-741E-45DD-BCA6-44DF0F6F3D36"), TypeLibType((short) 4304)]
+    [ComImport, Guid("F5588929-741E-45DD-BCA6-44DF0F6F3D36"), TypeLibType(4304)]
     public interface _itAttachmentFolderPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("66BB524B-3E4D-457C-B020-275646316748"), TypeLibType((short) 4304)]
+    [ComImport, Guid("66BB524B-3E4D-457C-B020-275646316748"), TypeLibType(4304)]
     public interface _itAttachmentIndexPersist
     {
         [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

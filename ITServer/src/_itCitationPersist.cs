@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("17474FF8-69BD-4345-9D2D-9FEE82D26314"), TypeLibType((short) 4304)]
+    [ComImport, Guid("17474FF8-69BD-4345-9D2D-9FEE82D26314"), TypeLibType(4304)]
     public interface _itCitationPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

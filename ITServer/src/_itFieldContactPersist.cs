@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F2D1EF06-A6CC-4239-92F7-87D7B6C80FD0"), TypeLibType((short) 4304)]
+    [ComImport, Guid("F2D1EF06-A6CC-4239-92F7-87D7B6C80FD0"), TypeLibType(4304)]
     public interface _itFieldContactPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -12,7 +12,7 @@ namespace ITServer
     /// Declaration order sets the vtable slots the runtime calls, so reordering or inserting
     /// members breaks calls even when the DispIds stay the same.
     /// </summary>
-    [ComImport, Guid("54964B79-E183-44E5-86C1-429CA8DCE495"), TypeLibType((short) 4304)]
+    [ComImport, Guid("54964B79-E183-44E5-86C1-429CA8DCE495"), TypeLibType(4304)]
     public interface _itIncidentPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

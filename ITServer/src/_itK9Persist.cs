@@ -7,7 +7,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("45DEE028-7165-4529-A6B9-740C5B2DE9F2"), TypeLibType((short) 4304)]
+    [ComImport, Guid("45DEE028-7165-4529-A6B9-740C5B2DE9F2"), TypeLibType(4304)]
     public interface _itK9Persist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -8,7 +8,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E43331FF-96AB-4977-A7F3-CA04BEAEDFA1"), TypeLibType((short) 4304)]
+    [ComImport, Guid("E43331FF-96AB-4977-A7F3-CA04BEAEDFA1"), TypeLibType(4304)]
     public interface _itMIBusinessPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -12,7 +12,7 @@ namespace ITServer
     /// DispIds skip from 0x60020003 to 0x60020007; late-bound callers look members up by these
     /// values, so keep each one as declared.
     /// </summary>
-    [ComImport, Guid("28354C8D-0139-44C8-ACCE-B98C41AAEAD1"), TypeLibType((short) 4304)]
+    [ComImport, Guid("28354C8D-0139-44C8-ACCE-B98C41AAEAD1"), TypeLibType(4304)]
     public interface _itMILocationPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -9,7 +9,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("316F3AA0-46E7-4873-B157-4B690C887ADE"), TypeLibType((short) 4304)]
+    [ComImport, Guid("316F3AA0-46E7-4873-B157-4B690C887ADE"), TypeLibType(4304)]
     public interface _itMIPersonPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

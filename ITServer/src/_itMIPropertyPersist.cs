@@ -7,7 +7,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("F81E4D8D-56BE-4DC5-B117-09666FBB2064"), TypeLibType((short) 4304)]
+    [ComImport, Guid("F81E4D8D-56BE-4DC5-B117-09666FBB2064"), TypeLibType(4304)]
     public interface _itMIPropertyPersist
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace ITServer
     /// The Guid must equal the server's interface ID, or casting the COM object to this type fails
     /// with InvalidCastException.
     /// </summary>
-    [ComImport, Guid("618CD04B-E1CE-4E52-8EB8-0BEA49A892D8"), TypeLibType((short) 4304)]
+    [ComImport, Guid("618CD04B-E1CE-4E52-8EB8-0BEA49A892D8"), TypeLibType(4304)]
     public interface _itMIVehiclePersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

@@ -15,7 +15,7 @@ namespace ITServer
     /// DispIds start at 0x60020002 here and skip some values; late-bound callers find members by
     /// them, so leave each one as declared.
     /// </summary>
-    [ComImport, Guid("A069CD20-831B-44F4-9A41-C44F1186D4DF"), TypeLibType((short) 4304)]
+    [ComImport, Guid("A069CD20-831B-44F4-9A41-C44F1186D4DF"), TypeLibType(4304)]
     public interface _itMasterListPersist
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("585458B3-E444-4BB1-A5DC-3A634C3EA5CB"), TypeLibType((short) 4304)]
+    [ComImport, Guid("585458B3-E444-4BB1-A5DC-3A634C3EA5CB"), TypeLibType(4304)]
     public interface _itPersonnelPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

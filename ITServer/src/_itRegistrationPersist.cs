@@ -7,7 +7,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("7411AD44-7BCB-4305-A334-55F382BC3401"), TypeLibType((short) 4304)]
+    [ComImport, Guid("7411AD44-7BCB-4305-A334-55F382BC3401"), TypeLibType(4304)]
     public interface _itRegistrationPersist
     {
         [return: MarshalAs(UnmanagedType.Interface)]

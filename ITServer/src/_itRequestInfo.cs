@@ -7,7 +7,7 @@ namespace ITServer
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("E3E5D68A-CAB0-48D0-BA11-2D1C40D4C936"), TypeLibType((short) 4304)]
+    [ComImport, Guid("E3E5D68A-CAB0-48D0-BA11-2D1C40D4C936"), TypeLibType(4304)]
     public interface _itRequestInfo
     {
         [DispId(0x6002000a), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
