@@ -127,7 +127,7 @@ namespace ITServer
             // reaches the caller as an exception, and the provider's state stays as it was.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
 
-            this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempConnectionPoint;
+            this.m_ConnectionPoint = tempConnectionPoint;
             // A fresh list is created on each Init, which is safe because Init runs only when the
             // previous connection point and list have been cleared together.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -147,11 +147,9 @@ namespace ITServer
                     this.Init();
                 }
                 __itAgencyPersist_SinkHelper newSink = new __itAgencyPersist_SinkHelper();
-                int cookie = 0;
                 // Advise runs before the delegate is assigned. An event that arrives in between
                 // finds a null delegate and is not forwarded.
-                this.m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_DeleteCompletedDelegate = handler;
                 // Keeping the sink in the list is what lets the remove accessor find its cookie
                 // later.
@@ -176,7 +174,7 @@ namespace ITServer
                     for (int i = 0; i < imax; i = i + 1)
                     {
                         __itAgencyPersist_SinkHelper sink = (__itAgencyPersist_SinkHelper)(this.m_aEventSinkHelpers[i]);
-                        __itAgencyPersist_DeleteCompletedEventHandler eh = (__itAgencyPersist_DeleteCompletedEventHandler)sink.m_DeleteCompletedDelegate;
+                        __itAgencyPersist_DeleteCompletedEventHandler eh = sink.m_DeleteCompletedDelegate;
                         // Delegate equality compares target and method. A handler added twice is
                         // matched only once per remove call because of the break below.
                         if ((eh != null) && (eh.Equals(handler)))
@@ -215,9 +213,7 @@ namespace ITServer
                     this.Init();
                 }
                 __itAgencyPersist_SinkHelper newSink = new __itAgencyPersist_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_DeleteFailedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(newSink);
             }
@@ -236,7 +232,7 @@ namespace ITServer
                     for (int i = 0; i < imax; i = i + 1)
                     {
                         __itAgencyPersist_SinkHelper sink = (__itAgencyPersist_SinkHelper)(this.m_aEventSinkHelpers[i]);
-                        __itAgencyPersist_DeleteFailedEventHandler eh = (__itAgencyPersist_DeleteFailedEventHandler)sink.m_DeleteFailedDelegate;
+                        __itAgencyPersist_DeleteFailedEventHandler eh = sink.m_DeleteFailedDelegate;
                         if ((eh != null) && (eh.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -265,9 +261,7 @@ namespace ITServer
                     this.Init();
                 }
                 __itAgencyPersist_SinkHelper newSink = new __itAgencyPersist_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_SaveCompletedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(newSink);
             }
@@ -286,7 +280,7 @@ namespace ITServer
                     for (int i = 0; i < imax; i = i + 1)
                     {
                         __itAgencyPersist_SinkHelper sink = (__itAgencyPersist_SinkHelper)(this.m_aEventSinkHelpers[i]);
-                        __itAgencyPersist_SaveCompletedEventHandler eh = (__itAgencyPersist_SaveCompletedEventHandler)sink.m_SaveCompletedDelegate;
+                        __itAgencyPersist_SaveCompletedEventHandler eh = sink.m_SaveCompletedDelegate;
                         if ((eh != null) && (eh.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
@@ -315,9 +309,7 @@ namespace ITServer
                     this.Init();
                 }
                 __itAgencyPersist_SinkHelper newSink = new __itAgencyPersist_SinkHelper();
-                int cookie = 0;
-                this.m_ConnectionPoint.Advise(newSink, out cookie);
-                newSink.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(newSink, out newSink.m_dwCookie);
                 newSink.m_SaveFailedDelegate = handler;
                 this.m_aEventSinkHelpers.Add(newSink);
             }
@@ -336,7 +328,7 @@ namespace ITServer
                     for (int i = 0; i < imax; i = i + 1)
                     {
                         __itAgencyPersist_SinkHelper sink = (__itAgencyPersist_SinkHelper)(this.m_aEventSinkHelpers[i]);
-                        __itAgencyPersist_SaveFailedEventHandler eh = (__itAgencyPersist_SaveFailedEventHandler)sink.m_SaveFailedDelegate;
+                        __itAgencyPersist_SaveFailedEventHandler eh = sink.m_SaveFailedDelegate;
                         if ((eh != null) && (eh.Equals(handler)))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
