@@ -9,9 +9,7 @@
  * server's error codes as seven consecutive negative values.
  */
 namespace ITServer {
-    using System;
     using System.Runtime.InteropServices;
-    using System.Security.Permissions;
     
     
     /// <summary>
